@@ -536,7 +536,7 @@ public sealed class ProtobufSerializer : TypeModel
     // typeId
     // object
     // writer
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // The key comes from GetKeyImpl, and value must be of the type at that index in
         // knownTypes. Otherwise the cast below throws InvalidCastException.
@@ -572,7 +572,7 @@ public sealed class ProtobufSerializer : TypeModel
     // typeId
     // object
     // reader
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // value may be null; casting null succeeds, and the Read method then builds a new
         // instance.
