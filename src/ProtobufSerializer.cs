@@ -543,25 +543,25 @@ public sealed class ProtobufSerializer : TypeModel
         switch (key)
         {
             case 0:
-                Write((GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error)value, (ProtoWriter)dest);
+                Write((GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error)value, dest);
                 break;
             case 1:
-                Write((GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting)value, (ProtoWriter)dest);
+                Write((GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting)value, dest);
                 break;
             case 2:
-                Write((GameEngine.NetWork.TCP.Gac2GasPingServer)value, (ProtoWriter)dest);
+                Write((GameEngine.NetWork.TCP.Gac2GasPingServer)value, dest);
                 break;
             case 3:
-                Write((GameEngine.NetWork.TCP.Gac2GasTestRpc1)value, (ProtoWriter)dest);
+                Write((GameEngine.NetWork.TCP.Gac2GasTestRpc1)value, dest);
                 break;
             case 4:
-                Write((GameEngine.NetWork.TCP.Gas2GacSetPingTime)value, (ProtoWriter)dest);
+                Write((GameEngine.NetWork.TCP.Gas2GacSetPingTime)value, dest);
                 break;
             case 5:
-                Write((GameEngine.NetWork.TCP.Gas2GacTestRpc1)value, (ProtoWriter)dest);
+                Write((GameEngine.NetWork.TCP.Gas2GacTestRpc1)value, dest);
                 break;
             case 6:
-                Write((GameEngine.NetWork.TCP.ShellRpcCmd)value, (ProtoWriter)dest);
+                Write((GameEngine.NetWork.TCP.ShellRpcCmd)value, dest);
                 break;
             // An unmapped key writes nothing and does not throw.
             default:
@@ -579,19 +579,19 @@ public sealed class ProtobufSerializer : TypeModel
         switch (key)
         {
             case 0:
-                return Read((GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error)value, (ProtoReader)source);
+                return Read((GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error)value, source);
             case 1:
-                return Read((GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting)value, (ProtoReader)source);
+                return Read((GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting)value, source);
             case 2:
-                return Read((GameEngine.NetWork.TCP.Gac2GasPingServer)value, (ProtoReader)source);
+                return Read((GameEngine.NetWork.TCP.Gac2GasPingServer)value, source);
             case 3:
-                return Read((GameEngine.NetWork.TCP.Gac2GasTestRpc1)value, (ProtoReader)source);
+                return Read((GameEngine.NetWork.TCP.Gac2GasTestRpc1)value, source);
             case 4:
-                return Read((GameEngine.NetWork.TCP.Gas2GacSetPingTime)value, (ProtoReader)source);
+                return Read((GameEngine.NetWork.TCP.Gas2GacSetPingTime)value, source);
             case 5:
-                return Read((GameEngine.NetWork.TCP.Gas2GacTestRpc1)value, (ProtoReader)source);
+                return Read((GameEngine.NetWork.TCP.Gas2GacTestRpc1)value, source);
             case 6:
-                return Read((GameEngine.NetWork.TCP.ShellRpcCmd)value, (ProtoReader)source);
+                return Read((GameEngine.NetWork.TCP.ShellRpcCmd)value, source);
             // An unmapped key yields null instead of an object.
             default:
                 return null;
