@@ -72,11 +72,10 @@ public sealed class ProtobufSerializer : TypeModel
 
         // Numeric and bool fields are written even when zero or false, so the reader always
         // receives an explicit value.
-        int val3 = instance.id;
         // As a varint, a negative int32 is encoded in 10 bytes; for example, -1 takes 10 bytes,
         // while 1 takes 1.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val3, writer);
+        ProtoWriter.WriteInt32(instance.id, writer);
 
         string val4 = instance.user;
         if (val4 != null)
@@ -93,14 +92,12 @@ public sealed class ProtobufSerializer : TypeModel
         }
 
         // Fixed32 always takes 4 bytes; ReadSingle on the reading side expects the same wire type.
-        float val6 = instance.age;
         ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(val6, writer);
+        ProtoWriter.WriteSingle(instance.age, writer);
 
         // A bool is written as a varint 0 or 1.
-        bool val7 = instance.adult;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val7, writer);
+        ProtoWriter.WriteBoolean(instance.adult, writer);
         ProtoWriter.AppendExtensionData(instance, writer);        
     }
     private static void Write(GameEngine.NetWork.TCP.Gas2GacSetPingTime instance, ProtoWriter writer)
@@ -108,9 +105,8 @@ public sealed class ProtobufSerializer : TypeModel
         if (instance.GetType() != typeof(GameEngine.NetWork.TCP.Gas2GacSetPingTime))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameEngine.NetWork.TCP.Gas2GacSetPingTime), instance.GetType());
 
-        float val = instance.time;
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(val, writer);
+        ProtoWriter.WriteSingle(instance.time, writer);
         ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
@@ -121,9 +117,8 @@ public sealed class ProtobufSerializer : TypeModel
         if (instance.GetType() != typeof(GameEngine.NetWork.TCP.Gas2GacTestRpc1))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameEngine.NetWork.TCP.Gas2GacTestRpc1), instance.GetType());
 
-        int val3 = instance.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val3, writer);
+        ProtoWriter.WriteInt32(instance.id, writer);
 
         string val4 = instance.user;
         if (val4 != null)
@@ -139,13 +134,11 @@ public sealed class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(val5, writer);
         }
 
-        float val6 = instance.age;
         ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(val6, writer);
+        ProtoWriter.WriteSingle(instance.age, writer);
 
-        bool val7 = instance.adult;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val7, writer);
+        ProtoWriter.WriteBoolean(instance.adult, writer);
         ProtoWriter.AppendExtensionData(instance, writer);        
     }
     private static void Write(GameEngine.NetWork.TCP.ShellRpcCmd instance, ProtoWriter writer)
@@ -289,8 +282,7 @@ public sealed class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val12, reader);
                         instance = val12;
                     }
-                    int val = reader.ReadInt32();
-                    instance.id = val;
+                    instance.id = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -322,8 +314,7 @@ public sealed class ProtobufSerializer : TypeModel
                         instance = val8;
                     }
                     // Reads the 4-byte Fixed32 value that Write produced for field 4.
-                    float val4 = reader.ReadSingle();
-                    instance.age = val4;
+                    instance.age = reader.ReadSingle();
                     break;
                 case 5:
                     if (instance == null)
@@ -332,8 +323,7 @@ public sealed class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val9, reader);
                         instance = val9;
                     }
-                    bool val5 = reader.ReadBoolean();
-                    instance.adult = val5;
+                    instance.adult = reader.ReadBoolean();
                     break;
                 default:
                     if (instance == null)
@@ -368,8 +358,7 @@ public sealed class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val3, reader);
                         instance = val3;
                     }
-                    float val = reader.ReadSingle();
-                    instance.time = val;
+                    instance.time = reader.ReadSingle();
                     break;
                 default:
                     if (instance == null)
@@ -404,8 +393,7 @@ public sealed class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val12, reader);
                         instance = val12;
                     }
-                    int val = reader.ReadInt32();
-                    instance.id = val;
+                    instance.id = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -436,8 +424,7 @@ public sealed class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val8, reader);
                         instance = val8;
                     }
-                    float val4 = reader.ReadSingle();
-                    instance.age = val4;
+                    instance.age = reader.ReadSingle();
                     break;
                 case 5:
                     if (instance == null)
@@ -446,8 +433,7 @@ public sealed class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val9, reader);
                         instance = val9;
                     }
-                    bool val5 = reader.ReadBoolean();
-                    instance.adult = val5;
+                    instance.adult = reader.ReadBoolean();
                     break;
                 default:
                     if (instance == null)
