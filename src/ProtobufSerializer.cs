@@ -21,13 +21,13 @@ public sealed class ProtobufSerializer : TypeModel
         if(instance.GetType() != typeof(GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error), instance.GetType());
 
-        string val2 = instance.strError;
+        string strError = instance.strError;
         // A null string writes no field, and the reader then leaves strError unchanged. Null is
         // not distinguished from "never set".
-        if (val2 != null)
+        if (strError != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(val2, writer);
+            ProtoWriter.WriteString(strError, writer);
         }
         // Written last, after the known fields, and it re-emits the unknown fields captured by
         // Read.
@@ -48,19 +48,19 @@ public sealed class ProtobufSerializer : TypeModel
         if (instance.GetType() != typeof(GameEngine.NetWork.TCP.Gac2GasPingServer))
             TypeModel.ThrowUnexpectedSubtype(typeof(GameEngine.NetWork.TCP.Gac2GasPingServer), instance.GetType());
 
-        string val2 = instance.ping;
-        if (val2 != null)
+        string ping = instance.ping;
+        if (ping != null)
         {
             // Unlike the other string fields, an empty ping writes no field at all, so the reader
             // leaves ping at the type's default instead of setting it to an empty string.
-            if (val2 == "")
+            if (ping == "")
             {
 
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(val2, writer);
+                ProtoWriter.WriteString(ping, writer);
             }            
         }
         ProtoWriter.AppendExtensionData(instance, writer);        
@@ -77,18 +77,18 @@ public sealed class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(instance.id, writer);
 
-        string val4 = instance.user;
-        if (val4 != null)
+        string user = instance.user;
+        if (user != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(val4, writer);
+            ProtoWriter.WriteString(user, writer);
         }
 
-        string val5 = instance.pass;
-        if (val5 != null)
+        string pass = instance.pass;
+        if (pass != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(val5, writer);
+            ProtoWriter.WriteString(pass, writer);
         }
 
         // Fixed32 always takes 4 bytes; ReadSingle on the reading side expects the same wire type.
@@ -120,18 +120,18 @@ public sealed class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(instance.id, writer);
 
-        string val4 = instance.user;
-        if (val4 != null)
+        string user = instance.user;
+        if (user != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(val4, writer);
+            ProtoWriter.WriteString(user, writer);
         }
 
-        string val5 = instance.pass;
-        if (val5 != null)
+        string pass = instance.pass;
+        if (pass != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(val5, writer);
+            ProtoWriter.WriteString(pass, writer);
         }
 
         ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
@@ -147,11 +147,11 @@ public sealed class ProtobufSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameEngine.NetWork.TCP.ShellRpcCmd), instance.GetType());
 
         // Bytes use the length-delimited wire type; a null array writes nothing.
-        byte[] val2 = instance.message;
-        if (val2 != null)
+        byte[] message = instance.message;
+        if (message != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteBytes(val2, writer);
+            ProtoWriter.WriteBytes(message, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -163,11 +163,11 @@ public sealed class ProtobufSerializer : TypeModel
     /// </summary>
     private static GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error Read(GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error instance, ProtoReader reader)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created only when the first field arrives, so a non-null
@@ -175,15 +175,15 @@ public sealed class ProtobufSerializer : TypeModel
                     // their current values.
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error val3 = new GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error();
+                        GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error created = new GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error();
                         // The new object is registered with the reader before any of its fields
                         // are read, so references tracked by the reader resolve to this object.
-                        ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                        instance = val3;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
-                    string val = reader.ReadString();
-                    if (val != null) // 널체크 필요
-                        instance.strError = val;
+                    string strError = reader.ReadString();
+                    if (strError != null) // 널체크 필요
+                        instance.strError = strError;
                     break;
                 // An unrecognised field number is stored as extension data instead of being
                 // dropped. AppendExtensionData in Write later emits it again, so fields this model
@@ -191,9 +191,9 @@ public sealed class ProtobufSerializer : TypeModel
                 default:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error val4 = new GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error();
-                        ProtoBuf.ProtoReader.NoteObject(val4, reader);
-                        instance = val4;
+                        GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error created = new GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     reader.AppendExtensionData(instance);
                     break;
@@ -202,59 +202,59 @@ public sealed class ProtobufSerializer : TypeModel
         // Reached when the body had no fields, so the caller still gets an object.
         if (instance == null)
         {
-            GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error val5 = new GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error();
-            ProtoBuf.ProtoReader.NoteObject(val5, reader);
-            instance = val5;
+            GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error created = new GameEngine.NetWork.TCP.CGas2GacGC_Tell_Error();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
     private static GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting Read(GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting instance, ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int fieldNumber;
         // This message declares no fields, so every field read from the stream goes into extension
         // data.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (instance == null)
             {
-                GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting val2 = new GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting();
-                ProtoBuf.ProtoReader.NoteObject(val2, reader);
-                instance = val2;
+                GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting created = new GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting val3 = new GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting();
-            ProtoBuf.ProtoReader.NoteObject(val3, reader);
-            instance = val3;
+            GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting created = new GameEngine.NetWork.TCP.Gac2GasGC_Tell_BeTesting();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
     private static GameEngine.NetWork.TCP.Gac2GasPingServer Read(GameEngine.NetWork.TCP.Gac2GasPingServer instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gac2GasPingServer val3 = new GameEngine.NetWork.TCP.Gac2GasPingServer();
-                        ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                        instance = val3;
+                        GameEngine.NetWork.TCP.Gac2GasPingServer created = new GameEngine.NetWork.TCP.Gac2GasPingServer();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
-                    string val = reader.ReadString();
-                    if (val != null) // 널체크 필요
-                        instance.ping = val;
+                    string ping = reader.ReadString();
+                    if (ping != null) // 널체크 필요
+                        instance.ping = ping;
                     break;
                 default:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gac2GasPingServer val4 = new GameEngine.NetWork.TCP.Gac2GasPingServer();
-                        ProtoBuf.ProtoReader.NoteObject(val4, reader);
-                        instance = val4;
+                        GameEngine.NetWork.TCP.Gac2GasPingServer created = new GameEngine.NetWork.TCP.Gac2GasPingServer();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     reader.AppendExtensionData(instance);
                     break;
@@ -262,56 +262,56 @@ public sealed class ProtobufSerializer : TypeModel
         }
         if (instance == null)
         {
-            GameEngine.NetWork.TCP.Gac2GasPingServer val5 = new GameEngine.NetWork.TCP.Gac2GasPingServer();
-            ProtoBuf.ProtoReader.NoteObject(val5, reader);
-            instance = val5;
+            GameEngine.NetWork.TCP.Gac2GasPingServer created = new GameEngine.NetWork.TCP.Gac2GasPingServer();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
     private static GameEngine.NetWork.TCP.Gac2GasTestRpc1 Read(GameEngine.NetWork.TCP.Gac2GasTestRpc1 instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 val12 = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val12, reader);
-                        instance = val12;
+                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 created = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     instance.id = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 val6 = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val6, reader);
-                        instance = val6;
+                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 created = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
-                    string val2 = reader.ReadString();
-                    if (val2 != null) // 널체크 필요
-                        instance.user = val2;
+                    string user = reader.ReadString();
+                    if (user != null) // 널체크 필요
+                        instance.user = user;
                     break;
                 case 3:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 val7 = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val7, reader);
-                        instance = val7;
+                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 created = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
-                    string val3 = reader.ReadString();
-                    if (val3 != null) // 널체크 필요
-                        instance.pass = val3;
+                    string pass = reader.ReadString();
+                    if (pass != null) // 널체크 필요
+                        instance.pass = pass;
                     break;
                 case 4:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 val8 = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val8, reader);
-                        instance = val8;
+                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 created = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     // Reads the 4-byte Fixed32 value that Write produced for field 4.
                     instance.age = reader.ReadSingle();
@@ -319,18 +319,18 @@ public sealed class ProtobufSerializer : TypeModel
                 case 5:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 val9 = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val9, reader);
-                        instance = val9;
+                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 created = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     instance.adult = reader.ReadBoolean();
                     break;
                 default:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 val10 = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val10, reader);
-                        instance = val10;
+                        GameEngine.NetWork.TCP.Gac2GasTestRpc1 created = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     reader.AppendExtensionData(instance);
                     break;
@@ -338,34 +338,34 @@ public sealed class ProtobufSerializer : TypeModel
         }
         if (instance == null)
         {
-            GameEngine.NetWork.TCP.Gac2GasTestRpc1 val11 = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
-            ProtoBuf.ProtoReader.NoteObject(val11, reader);
-            instance = val11;
+            GameEngine.NetWork.TCP.Gac2GasTestRpc1 created = new GameEngine.NetWork.TCP.Gac2GasTestRpc1();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
     private static GameEngine.NetWork.TCP.Gas2GacSetPingTime Read(GameEngine.NetWork.TCP.Gas2GacSetPingTime instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gas2GacSetPingTime val3 = new GameEngine.NetWork.TCP.Gas2GacSetPingTime();
-                        ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                        instance = val3;
+                        GameEngine.NetWork.TCP.Gas2GacSetPingTime created = new GameEngine.NetWork.TCP.Gas2GacSetPingTime();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     instance.time = reader.ReadSingle();
                     break;
                 default:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gas2GacSetPingTime val4 = new GameEngine.NetWork.TCP.Gas2GacSetPingTime();
-                        ProtoBuf.ProtoReader.NoteObject(val4, reader);
-                        instance = val4;
+                        GameEngine.NetWork.TCP.Gas2GacSetPingTime created = new GameEngine.NetWork.TCP.Gas2GacSetPingTime();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     reader.AppendExtensionData(instance);
                     break;
@@ -373,74 +373,74 @@ public sealed class ProtobufSerializer : TypeModel
         }
         if (instance == null)
         {
-            GameEngine.NetWork.TCP.Gas2GacSetPingTime val5 = new GameEngine.NetWork.TCP.Gas2GacSetPingTime();
-            ProtoBuf.ProtoReader.NoteObject(val5, reader);
-            instance = val5;
+            GameEngine.NetWork.TCP.Gas2GacSetPingTime created = new GameEngine.NetWork.TCP.Gas2GacSetPingTime();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
     private static GameEngine.NetWork.TCP.Gas2GacTestRpc1 Read(GameEngine.NetWork.TCP.Gas2GacTestRpc1 instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 val12 = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val12, reader);
-                        instance = val12;
+                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 created = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     instance.id = reader.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 val6 = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val6, reader);
-                        instance = val6;
+                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 created = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
-                    string val2 = reader.ReadString();
-                    if (val2 != null) // 널체크 필요
-                        instance.user = val2;
+                    string user = reader.ReadString();
+                    if (user != null) // 널체크 필요
+                        instance.user = user;
                     break;
                 case 3:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 val7 = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val7, reader);
-                        instance = val7;
+                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 created = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
-                    string val3 = reader.ReadString();
-                    if (val3 != null) // 널체크 필요
-                        instance.pass = val3;
+                    string pass = reader.ReadString();
+                    if (pass != null) // 널체크 필요
+                        instance.pass = pass;
                     break;
                 case 4:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 val8 = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val8, reader);
-                        instance = val8;
+                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 created = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     instance.age = reader.ReadSingle();
                     break;
                 case 5:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 val9 = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val9, reader);
-                        instance = val9;
+                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 created = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     instance.adult = reader.ReadBoolean();
                     break;
                 default:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 val10 = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
-                        ProtoBuf.ProtoReader.NoteObject(val10, reader);
-                        instance = val10;
+                        GameEngine.NetWork.TCP.Gas2GacTestRpc1 created = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     reader.AppendExtensionData(instance);
                     break;
@@ -448,40 +448,40 @@ public sealed class ProtobufSerializer : TypeModel
         }
         if (instance == null)
         {
-            GameEngine.NetWork.TCP.Gas2GacTestRpc1 val11 = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
-            ProtoBuf.ProtoReader.NoteObject(val11, reader);
-            instance = val11;
+            GameEngine.NetWork.TCP.Gas2GacTestRpc1 created = new GameEngine.NetWork.TCP.Gas2GacTestRpc1();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
     private static GameEngine.NetWork.TCP.ShellRpcCmd Read(GameEngine.NetWork.TCP.ShellRpcCmd instance, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.ShellRpcCmd val3 = new GameEngine.NetWork.TCP.ShellRpcCmd();
-                        ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                        instance = val3;
+                        GameEngine.NetWork.TCP.ShellRpcCmd created = new GameEngine.NetWork.TCP.ShellRpcCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     // AppendBytes appends to whatever instance.message already holds rather than
                     // replacing it. If a caller passes an instance with 3 bytes and the stream
                     // carries 2 bytes, message ends up 5 bytes long; a repeated field 1 also
                     // concatenates.
-                    byte[] val = ProtoBuf.ProtoReader.AppendBytes(instance.message, reader);
-                    if (val != null) // 널체크 필요
-                        instance.message = val;
+                    byte[] message = ProtoBuf.ProtoReader.AppendBytes(instance.message, reader);
+                    if (message != null) // 널체크 필요
+                        instance.message = message;
                     break;
                 default:
                     if (instance == null)
                     {
-                        GameEngine.NetWork.TCP.ShellRpcCmd val4 = new GameEngine.NetWork.TCP.ShellRpcCmd();
-                        ProtoBuf.ProtoReader.NoteObject(val4, reader);
-                        instance = val4;
+                        GameEngine.NetWork.TCP.ShellRpcCmd created = new GameEngine.NetWork.TCP.ShellRpcCmd();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     reader.AppendExtensionData(instance);
                     break;
@@ -489,9 +489,9 @@ public sealed class ProtobufSerializer : TypeModel
         }
         if (instance == null)
         {
-            GameEngine.NetWork.TCP.ShellRpcCmd val5 = new GameEngine.NetWork.TCP.ShellRpcCmd();
-            ProtoBuf.ProtoReader.NoteObject(val5, reader);
-            instance = val5;
+            GameEngine.NetWork.TCP.ShellRpcCmd created = new GameEngine.NetWork.TCP.ShellRpcCmd();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
